@@ -266,15 +266,15 @@ namespace GUIfptw64
         public static string str = "";
         private void MMTool5_Click(object sender, EventArgs e)
         {
-            Cmd("mmtool\\mmtool_a5", "", false, false);
+            Cmd(Path.Combine("mmtool", "mmtool_a5"), "", false, false);
         }
         private void UEFITool_Click(object sender, EventArgs e)
         {
-            Cmd("UEFITool\\UEFITool", "", false, false);
+            Cmd(Path.Combine("UEFITool", "UEFITool"), "", false, false);
         }
         private void AMIBCP5_Click(object sender, EventArgs e)
         {
-            Cmd("AMIBCP5\\AMIBCP5", "", false, false);
+            Cmd(Path.Combine("AMIBCP5", "AMIBCP5"), "", false, false);
         }
         private void labelsettings_MouseEnter(object sender, EventArgs e)
         {
@@ -405,7 +405,7 @@ namespace GUIfptw64
                 newForm4 = new BeepOff();
                 // The sound plays only when a new window is created, not when an existing one is
                 // shown again.
-                System.Media.SoundPlayer player = new System.Media.SoundPlayer("sound\\beep.wav");
+                System.Media.SoundPlayer player = new System.Media.SoundPlayer(Path.Combine("sound", "beep.wav"));
                 player.Play();
             }
             newForm4.Show();
