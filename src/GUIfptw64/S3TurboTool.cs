@@ -92,7 +92,9 @@ namespace GUIfptw64
             if (!input) { return; }
 
             process.BeginOutputReadLine();
-            process.OutputDataReceived += (s, e) =>
+            // Each line is handled on the window's thread: the controls belong to it.
+            var ui = System.Threading.SynchronizationContext.Current;
+            process.OutputDataReceived += (s, e) => ui.Send(_ =>
             {
                         // At end of stream e.Data is null, and null + "\r\n" is just "\r\n". So
                         // empty lines and the end-of-stream event skip the timestamp and the
@@ -177,7 +179,7 @@ namespace GUIfptw64
                             }
                             process.StandardInput.WriteLine("n");
 						}
-            };
+            }, null);
         }
         private void fb_button_Click(object sender, EventArgs e)
         {

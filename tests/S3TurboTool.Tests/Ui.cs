@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -13,9 +14,10 @@ using Xunit;
 namespace GUIfptw64.Tests
 {
     /// <summary>
-    /// Runs the program's Main on a thread of its own, with stubs/ first on PATH, the chip in a
-    /// file of the test's and this folder as the run layout. Dialogs are answered from the test
-    /// (Mono's dialogs are managed forms); every wait is bounded.
+    /// Runs the program's Main on the tests' window thread, with stubs/ first on PATH, the chip in
+    /// a file of the test's and this folder as the run layout. Dialogs are answered from the test
+    /// (Mono's dialogs are managed forms); every wait is bounded. One thread serves every test:
+    /// Mono sends all window work of a process to the first thread that made a window.
     /// </summary>
     public sealed class Ui : IDisposable
     {
@@ -24,7 +26,8 @@ namespace GUIfptw64.Tests
         public readonly string Temp = Path.Combine(Path.GetTempPath(), "s3tt-" + Guid.NewGuid().ToString("N"));
         public readonly string Chip;
         public readonly S3TurboTool Main;
-        readonly Thread thread;
+        static readonly BlockingCollection<Action> runs = new BlockingCollection<Action>();
+        readonly ManualResetEventSlim ended = new ManualResetEventSlim();
 
         static Ui()
         {
@@ -35,6 +38,9 @@ namespace GUIfptw64.Tests
             foreach (var tool in new[] { "mmtool", "UEFITool", "AMIBCP5" })
                 Process.Start("ln", $"-sfn \"{Path.Combine(Stubs, tool)}\" \"{Path.Combine(Run, tool)}\"").WaitForExit();
             Environment.CurrentDirectory = Run;
+            var thread = new Thread(() => { foreach (var run in runs.GetConsumingEnumerable()) run(); }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
         }
 
         public Ui()
@@ -42,9 +48,11 @@ namespace GUIfptw64.Tests
             Directory.CreateDirectory(Temp);
             Chip = File("chip.bin", Bytes(4096, 1));
             Environment.SetEnvironmentVariable("FPT_FLASH", Chip);
-            thread = new Thread(() => typeof(S3TurboTool).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
+            runs.Add(() =>
+            {
+                try { typeof(S3TurboTool).Assembly.EntryPoint.Invoke(null, null); }
+                finally { ended.Set(); }
+            });
             Main = Until(() => Application.OpenForms.OfType<S3TurboTool>().FirstOrDefault(f => f.IsHandleCreated));
             Until(() => Status.StartsWith("Успешно"));
         }
@@ -88,7 +96,7 @@ namespace GUIfptw64.Tests
 
         public bool Unlocked => Get(() => new[] { "fb_button", "buttonFlash", "AMIBCP5", "MMTool5", "UEFITool", "info_button", "settings", "make" }.All(n => C(n).Enabled));
 
-        public bool Ended(int seconds) => thread.Join(seconds * 1000);
+        public bool Ended(int seconds) => ended.Wait(seconds * 1000);
 
         public static object Field(object owner, string name)
         {
@@ -102,13 +110,19 @@ namespace GUIfptw64.Tests
         public void Click(string name) => Click(C(name));
 
         /// <summary>
-        /// Clicks as a user would (a locked button does nothing), without waiting for a dialog it opens.
+        /// Clicks as a user would, without waiting for a dialog it opens. A button is clicked once
+        /// it can be: its window comes back a moment after a dialog over it has gone.
         /// </summary>
-        public static void Click(Control control) => control.BeginInvoke((Action)(() =>
+        public static void Click(Control control)
         {
-            if (control is Button button) button.PerformClick();
-            else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }));
+            if (control is Button button)
+            {
+                Until(() => { var ready = false; Do(button, () => ready = button.CanSelect); return ready; });
+                button.BeginInvoke((Action)button.PerformClick);
+                return;
+            }
+            control.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty })));
+        }
 
         /// <summary>
         /// Clicks the control that opens the file dialog, picks the path in it (null cancels) and
@@ -162,13 +176,13 @@ namespace GUIfptw64.Tests
 
         public void Dispose()
         {
-            if (thread.IsAlive)
+            if (!ended.IsSet)
                 Main.BeginInvoke((Action)(() =>
                 {
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != Main).ToArray()) form.Close();
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != Main && !f.InvokeRequired).ToArray()) form.Close();
                     Main.Close();
                 }));
-            thread.Join(10000);
+            ended.Wait(10000);
             Directory.Delete(Temp, true);
         }
     }

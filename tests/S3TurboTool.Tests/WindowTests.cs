@@ -60,13 +60,16 @@ namespace GUIfptw64.Tests
                 wrongFirst[3264] ^= 1;
                 var wrongSecond = (byte[])template.Clone();
                 wrongSecond[7576 + 10] ^= 1;
-                foreach (var bad in new[] { new byte[3000], wrongFirst, wrongSecond })
+                var bad = new[] { new byte[3000], wrongFirst, wrongSecond };
+                for (int i = 0; i < bad.Length; i++)
                 {
-                    Pick(settings, ui.File("bad.ffs", bad));
+                    Pick(settings, ui.File("bad" + i + ".ffs", bad[i]));
                     ui.Click("make");
                     Assert.StartsWith("valnovo_S3TurboHack не обнаружен", Ui.Answer("OK"));
                     Assert.True(ui.Get(() => ((Form)Ui.Field(ui.Main, "newForm3")).IsDisposed));
                 }
+                ui.Click("make");
+                Assert.StartsWith("valnovo_S3TurboHack не обнаружен", Ui.Answer("OK"));
                 var good = ui.File("good.ffs", template);
                 Pick(settings, good);
                 ui.Click("make");
