@@ -319,7 +319,7 @@ namespace GUIfptw64
             this.settings.MouseDown += new System.Windows.Forms.MouseEventHandler(this.labelsettings_MouseDown);
             this.settings.MouseEnter += new System.EventHandler(this.labelsettings_MouseEnter);
             this.settings.MouseLeave += new System.EventHandler(this.labelsettings_MouseLeave);
-            this.settings.MouseMove += new System.Windows.Forms.MouseEventHandler(this.labelsettings_MouseUp);
+            this.settings.MouseUp += new System.Windows.Forms.MouseEventHandler(this.labelsettings_MouseUp);
             // 
             // xeon
             // 

@@ -45,7 +45,9 @@ namespace GUIfptw64
 
         private async void Buttasync()
         {
-            await Task.Run(() => { Buttimg(); });
+            // The layout is set on the window's thread, which owns the controls.
+            await Task.Yield();
+            Buttimg();
         }
 
         /// <summary>
@@ -82,16 +84,15 @@ namespace GUIfptw64
                 Arguments = args,
                 CreateNoWindow = true,
                 UseShellExecute = false,
-                RedirectStandardOutput = true,
+                RedirectStandardOutput = input,
                 RedirectStandardInput = true,
-                RedirectStandardError = true
+                RedirectStandardError = input
             });
 
-            // Without input the process is only launched. Nothing reads its output and the GUI is
-            // not locked.
+            // Without input the process is only launched. Its output is not redirected and the GUI
+            // is not locked.
             if (!input) { return; }
 
-            process.BeginOutputReadLine();
             // Each line is handled on the window's thread: the controls belong to it.
             var ui = System.Threading.SynchronizationContext.Current;
             process.OutputDataReceived += (s, e) => ui.Send(_ =>
@@ -180,6 +181,10 @@ namespace GUIfptw64
                             process.StandardInput.WriteLine("n");
 						}
             }, null);
+            // Reading starts once the handler is attached, so no early line is lost. Standard
+            // error is drained so that the tool never blocks on a full pipe.
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
         }
         private void fb_button_Click(object sender, EventArgs e)
         {
@@ -315,15 +320,15 @@ namespace GUIfptw64
             {
                 newForm3 = new Pather(newForm3);
             }
-            using (BinaryReader Br = new BinaryReader(File.Open(newForm3.pathpei, FileMode.Open)))
+            using (BinaryReader Br = new BinaryReader(File.Open(newForm3.pathpei, FileMode.Open, FileAccess.Read)))
             {
                 // The window is shown only if the bytes at offset 3264 match Signature and the
                 // bytes at 7576 match Signature2. Any mismatch disposes it and shows the warning.
                 Br.BaseStream.Position = 3264;
                 byte[] b = Br.ReadBytes(newForm3.Signature.Length);
-                // ReadBytes returns no bytes when the position is at or past the end of the file,
-                // so a file that is too short counts as not found.
-                if (b.Length == 0)
+                // ReadBytes returns fewer bytes when the file ends before the signature does, so a
+                // file that is too short counts as not found.
+                if (b.Length < newForm3.Signature.Length)
                 {
                     newForm3.Dispose();
                     MessageBox.Show("valnovo_S3TurboHack не обнаружен.", "Предупреждение!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -339,12 +344,12 @@ namespace GUIfptw64
                         b = Br.ReadBytes(newForm3.Signature2.Length);
                         for (int k = 0; k <= b.Length; k++)
                         {
-                            if(k == b.Length)
+                            if(k == newForm3.Signature2.Length)
                             {
                                 newForm3.Show();
                                 return;
                             }
-                            if (newForm3.Signature2[k] != b[k])
+                            if (k == b.Length || newForm3.Signature2[k] != b[k])
                             {
                                 newForm3.Dispose();
                                 MessageBox.Show("valnovo_S3TurboHack не обнаружен.", "Предупреждение!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

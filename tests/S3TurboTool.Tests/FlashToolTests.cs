@@ -1,7 +1,9 @@
+using System.Collections.Concurrent;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,9 +29,13 @@ namespace GUIfptw64.Tests
             using (var ui = new Ui())
             {
                 File.WriteAllBytes(ui.Chip, new byte[8192]);
+                var window = ui.Get(() => Thread.CurrentThread);
+                var threads = new ConcurrentBag<Thread>();
+                ui.Get(() => { ui.C("richTextBox1").TextChanged += (s, e) => threads.Add(Thread.CurrentThread); return 0; });
                 ui.Click("info_button");
                 Ui.Until(() => ui.Log.Contains("Size: 8192 bytes") && ui.Status.StartsWith("Успешно"));
                 Assert.DoesNotContain("4096", ui.Log);
+                Assert.All(threads, t => Assert.Same(window, t));
             }
         }
 
