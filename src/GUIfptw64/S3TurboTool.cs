@@ -76,9 +76,7 @@ namespace GUIfptw64
 
         private void Cmd(string exe, string args, bool input, bool reboot)
         {
-            Process process = new Process();
-
-            process = Process.Start(new ProcessStartInfo
+            Process process = Process.Start(new ProcessStartInfo
             {
                 FileName = exe,
                 Arguments = args,
@@ -143,10 +141,8 @@ namespace GUIfptw64
                             if (reboot)
 							{
                                 // The prompt asks for a full power-off rather than a restart.
-                                // Comparing the formatted enum name with "OK" is the same as
-                                // testing result == DialogResult.OK.
                                 DialogResult result = MessageBox.Show("Выключить сейчас?\r\n \r\nДля завершения корректной\r\nпрошивки BIOS требуется именно\r\nвыключение, а не перезагрузка!", "Требуеться выключение." , MessageBoxButtons.OKCancel , MessageBoxIcon.Warning);
-                                if (String.Format("{0}", result) == "OK")
+                                if (result == DialogResult.OK)
                                 {
                                     // /t 0 shuts down with no delay.
                                     Cmd("shutdown", "/s /t 0", false, false);
@@ -172,7 +168,7 @@ namespace GUIfptw64
 						if (temp.IndexOf("continue?") > -1)
 						{
                             DialogResult result = MessageBox.Show("Продолжить?", "Предупреждение.", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
-                            if (String.Format("{0}", result) == "OK")
+                            if (result == DialogResult.OK)
                             {
                                 process.StandardInput.WriteLine("y");
                                 flag = 2;
