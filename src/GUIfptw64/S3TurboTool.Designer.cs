@@ -18,7 +18,7 @@ namespace GUIfptw64
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(S3TurboTool));
             this.panel1 = new System.Windows.Forms.Panel();
             this.panelBar = new System.Windows.Forms.Panel();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxBeep = new System.Windows.Forms.PictureBox();
             this.pictureBoxGuide = new System.Windows.Forms.PictureBox();
             this.pictureBoxExit = new System.Windows.Forms.PictureBox();
             this.labeltitle = new System.Windows.Forms.Label();
@@ -49,7 +49,7 @@ namespace GUIfptw64
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.panel1.SuspendLayout();
             this.panelBar.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBeep)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGuide)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxExit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxicon)).BeginInit();
@@ -92,7 +92,7 @@ namespace GUIfptw64
             // panelBar
             // 
             this.panelBar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelBar.Controls.Add(this.pictureBox2);
+            this.panelBar.Controls.Add(this.pictureBoxBeep);
             this.panelBar.Controls.Add(this.pictureBoxGuide);
             this.panelBar.Controls.Add(this.pictureBoxExit);
             this.panelBar.Controls.Add(this.labeltitle);
@@ -103,16 +103,16 @@ namespace GUIfptw64
             this.panelBar.TabIndex = 48;
             this.panelBar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelBar_MouseDown);
             // 
-            // pictureBox2
+            // pictureBoxBeep
             // 
-            this.pictureBox2.Image = global::S3TurboTool.Properties.Resources.speakerOFF1;
-            this.pictureBox2.Location = new System.Drawing.Point(531, 2);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(31, 31);
-            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox2.TabIndex = 6;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.pictureBoxBeep.Image = global::S3TurboTool.Properties.Resources.speakerOFF1;
+            this.pictureBoxBeep.Location = new System.Drawing.Point(531, 2);
+            this.pictureBoxBeep.Name = "pictureBoxBeep";
+            this.pictureBoxBeep.Size = new System.Drawing.Size(31, 31);
+            this.pictureBoxBeep.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pictureBoxBeep.TabIndex = 6;
+            this.pictureBoxBeep.TabStop = false;
+            this.pictureBoxBeep.Click += new System.EventHandler(this.pictureBoxBeep_Click);
             // 
             // pictureBoxGuide
             // 
@@ -460,7 +460,7 @@ namespace GUIfptw64
             this.panel1.ResumeLayout(false);
             this.panelBar.ResumeLayout(false);
             this.panelBar.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBeep)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGuide)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxExit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxicon)).EndInit();
@@ -507,6 +507,6 @@ namespace GUIfptw64
         private System.Windows.Forms.Button AMIBCP5;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
-        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pictureBoxBeep;
     }
 }

@@ -9,11 +9,11 @@ namespace GUIfptw64
 {
 	public partial class S3TurboTool : Form
 	{
-        Settings newForm;
-        About newForm2;
-        public Pather newForm3;
-        BeepOff newForm4;
-        string temp;
+        Settings settingsForm;
+        About aboutForm;
+        public Pather driverForm;
+        BeepOff beepForm;
+        string line;
         /// <summary>
         /// 0 means a final state is shown; 1 and 2 are the alternating blink colours.
         /// </summary>
@@ -22,8 +22,8 @@ namespace GUIfptw64
         public S3TurboTool()
         {
             InitializeComponent();
-            Buttasync();
-            Swo();
+            PlaceButtonImagesAsync();
+            FadeIn();
             openFileDialog1.Filter = "Rom files(*.rom)|*.rom|Bin files(*.bin)|*.bin|All files(*.*)|*.*";
             saveFileDialog1.Filter = "Rom files(*.rom)|*.rom|Bin files(*.bin)|*.bin|All files(*.*)|*.*";
             // At startup the tool's info is captured into the log.
@@ -34,7 +34,7 @@ namespace GUIfptw64
         /// The form starts at Opacity 0 and gains 0.04 every 20 ms, roughly 24 steps or half a
         /// second. The await resumes on the UI thread, so Opacity is set there.
         /// </summary>
-        private async void Swo()
+        private async void FadeIn()
         {
             while(Opacity < 0.96)
             {
@@ -43,11 +43,11 @@ namespace GUIfptw64
             }
         }
 
-        private async void Buttasync()
+        private async void PlaceButtonImagesAsync()
         {
             // The layout is set on the window's thread, which owns the controls.
             await Task.Yield();
-            Buttimg();
+            PlaceButtonImages();
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace GUIfptw64
         /// 83, image 81) the difference is 2, so no button shrinks. fb_button at (2,43) puts
         /// pictureBoxFb at (3,41).
         /// </summary>
-        private void Buttimg()
+        private void PlaceButtonImages()
         {
             pictureBoxFb.Location = new Point(fb_button.Location.X + 1, fb_button.Location.Y - 2);
             if (fb_button.Size.Width - pictureBoxFb.Size.Width > 2) { fb_button.Size = new Size(fb_button.Size.Width - 1, fb_button.Size.Height); }
@@ -74,7 +74,7 @@ namespace GUIfptw64
             if (info_button.Size.Width - pictureBoxInfo.Size.Width > 2) { info_button.Size = new Size(info_button.Size.Width - 1, info_button.Size.Height); }
         }
 
-        private void Cmd(string exe, string args, bool input, bool reboot)
+        private void Cmd(string exe, string args, bool readOutput, bool reboot)
         {
             Process process = Process.Start(new ProcessStartInfo
             {
@@ -82,14 +82,14 @@ namespace GUIfptw64
                 Arguments = args,
                 CreateNoWindow = true,
                 UseShellExecute = false,
-                RedirectStandardOutput = input,
+                RedirectStandardOutput = readOutput,
                 RedirectStandardInput = true,
-                RedirectStandardError = input
+                RedirectStandardError = readOutput
             });
 
-            // Without input the process is only launched. Its output is not redirected and the GUI
-            // is not locked.
-            if (!input) { return; }
+            // Unless its output is read, the process is only launched: its output is not redirected
+            // and the GUI is not locked.
+            if (!readOutput) { return; }
 
             // Each line is handled on the window's thread: the controls belong to it.
             var ui = System.Threading.SynchronizationContext.Current;
@@ -98,8 +98,8 @@ namespace GUIfptw64
                         // At end of stream e.Data is null, and null + "\r\n" is just "\r\n". So
                         // empty lines and the end-of-stream event skip the timestamp and the
                         // blink, but still append a bare line break.
-                        temp = e.Data + "\r\n";
-                        if(temp != "\r\n")
+                        line = e.Data + "\r\n";
+                        if(line != "\r\n")
                         {
                             richTextBox1.AppendText(DateTime.Now.ToString("HH:mm:ss") + "   ", Color.Silver);
                             // Flag values 1 and 2 swap the status colours on every non-empty line,
@@ -120,10 +120,10 @@ namespace GUIfptw64
                                     break;
                             }
                         }
-                        richTextBox1.AppendText(temp, Color.RoyalBlue);
+                        richTextBox1.AppendText(line, Color.RoyalBlue);
 						// The keyword checks are case-sensitive and run in this order. A line
 						// containing both "Error" and "Passed" is treated as an error.
-						if (temp.IndexOf("Error") > -1)
+						if (line.IndexOf("Error") > -1)
 						{
 							flag = 0;
 							status.BackColor = Color.Red;
@@ -132,7 +132,7 @@ namespace GUIfptw64
 							Lockgui(false);
 							return;
 						}
-						if (temp.IndexOf("Passed") > -1)
+						if (line.IndexOf("Passed") > -1)
 						{
 							flag = 0;
 							status.BackColor = Color.Lime;
@@ -151,7 +151,7 @@ namespace GUIfptw64
                             Lockgui(false);                            
                             return;
 						}
-						if (temp.IndexOf("Warning") > -1)
+						if (line.IndexOf("Warning") > -1)
 						{
 							flag = 0;
 							status.BackColor = Color.Yellow;
@@ -165,7 +165,7 @@ namespace GUIfptw64
 						}
 						// The tool is waiting for an answer on its standard input. OK sends "y"
 						// and sets flag back to 2 so blinking resumes. Cancel sends "n".
-						if (temp.IndexOf("continue?") > -1)
+						if (line.IndexOf("continue?") > -1)
 						{
                             DialogResult result = MessageBox.Show("Продолжить?", "Предупреждение.", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                             if (result == DialogResult.OK)
@@ -299,11 +299,11 @@ namespace GUIfptw64
         {
             // A closed modeless form is disposed, so a new one is created only in that case.
             // Otherwise the open one is reused.
-            if ((newForm == null) || (newForm.IsDisposed))
+            if ((settingsForm == null) || (settingsForm.IsDisposed))
             {
-                newForm = new Settings(this);
+                settingsForm = new Settings(this);
             }
-            newForm.Show();
+            settingsForm.Show();
         }
         private void buttoninfo_Click(object sender, EventArgs e)
         {
@@ -312,21 +312,21 @@ namespace GUIfptw64
         }
         private void make_Click(object sender, EventArgs e)
         {
-            if ((newForm3 == null) || (newForm3.IsDisposed))
+            if ((driverForm == null) || (driverForm.IsDisposed))
             {
-                newForm3 = new Pather(newForm3);
+                driverForm = new Pather(driverForm);
             }
-            using (BinaryReader Br = new BinaryReader(File.Open(newForm3.pathpei, FileMode.Open, FileAccess.Read)))
+            using (BinaryReader reader = new BinaryReader(File.Open(driverForm.pathpei, FileMode.Open, FileAccess.Read)))
             {
                 // The window is shown only if the bytes at offset 3264 match Signature and the
                 // bytes at 7576 match Signature2. Any mismatch disposes it and shows the warning.
-                Br.BaseStream.Position = 3264;
-                byte[] b = Br.ReadBytes(newForm3.Signature.Length);
+                reader.BaseStream.Position = 3264;
+                byte[] b = reader.ReadBytes(driverForm.Signature.Length);
                 // ReadBytes returns fewer bytes when the file ends before the signature does, so a
                 // file that is too short counts as not found.
-                if (b.Length < newForm3.Signature.Length)
+                if (b.Length < driverForm.Signature.Length)
                 {
-                    newForm3.Dispose();
+                    driverForm.Dispose();
                     MessageBox.Show("valnovo_S3TurboHack не обнаружен.", "Предупреждение!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
@@ -336,27 +336,27 @@ namespace GUIfptw64
                 {
                     if (i == b.Length)
                     {
-                        Br.BaseStream.Position = 7576;
-                        b = Br.ReadBytes(newForm3.Signature2.Length);
+                        reader.BaseStream.Position = 7576;
+                        b = reader.ReadBytes(driverForm.Signature2.Length);
                         for (int k = 0; k <= b.Length; k++)
                         {
-                            if(k == newForm3.Signature2.Length)
+                            if(k == driverForm.Signature2.Length)
                             {
-                                newForm3.Show();
+                                driverForm.Show();
                                 return;
                             }
-                            if (k == b.Length || newForm3.Signature2[k] != b[k])
+                            if (k == b.Length || driverForm.Signature2[k] != b[k])
                             {
-                                newForm3.Dispose();
+                                driverForm.Dispose();
                                 MessageBox.Show("valnovo_S3TurboHack не обнаружен.", "Предупреждение!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
                         }
                         return;
                     }
-                    if (newForm3.Signature[i] != b[i])
+                    if (driverForm.Signature[i] != b[i])
                     {
-                        newForm3.Dispose();
+                        driverForm.Dispose();
                         MessageBox.Show("valnovo_S3TurboHack не обнаружен" , "Предупреждение!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
@@ -395,23 +395,23 @@ namespace GUIfptw64
         }
         private void pictureBoxGuide_Click(object sender, EventArgs e)
         {
-            if ((newForm2 == null) || (newForm2.IsDisposed))
+            if ((aboutForm == null) || (aboutForm.IsDisposed))
             {
-                newForm2 = new About();
+                aboutForm = new About();
             }
-            newForm2.Show();
+            aboutForm.Show();
         }
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pictureBoxBeep_Click(object sender, EventArgs e)
         {
-            if ((newForm4 == null) || (newForm4.IsDisposed))
+            if ((beepForm == null) || (beepForm.IsDisposed))
             {
-                newForm4 = new BeepOff();
+                beepForm = new BeepOff();
                 // The sound plays only when a new window is created, not when an existing one is
                 // shown again.
                 System.Media.SoundPlayer player = new System.Media.SoundPlayer(Path.Combine("sound", "beep.wav"));
                 player.Play();
             }
-            newForm4.Show();
+            beepForm.Show();
         }
     }
 }

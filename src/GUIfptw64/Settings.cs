@@ -19,11 +19,11 @@ namespace GUIfptw64
         /// </summary>
         private Pather Template()
         {
-            if ((main.newForm3 == null) || (main.newForm3.IsDisposed))
+            if ((main.driverForm == null) || (main.driverForm.IsDisposed))
             {
-                main.newForm3 = new Pather(main.newForm3);
+                main.driverForm = new Pather(main.driverForm);
             }
-            return main.newForm3;
+            return main.driverForm;
         }
 
         private void buttonpath_Click(object sender, EventArgs e)

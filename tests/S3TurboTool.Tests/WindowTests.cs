@@ -66,7 +66,7 @@ namespace GUIfptw64.Tests
                     Pick(settings, ui.File("bad" + i + ".ffs", bad[i]));
                     ui.Click("make");
                     Assert.StartsWith("valnovo_S3TurboHack не обнаружен", Ui.Answer("OK"));
-                    Assert.True(ui.Get(() => ((Form)Ui.Field(ui.Main, "newForm3")).IsDisposed));
+                    Assert.True(ui.Get(() => ((Form)Ui.Field(ui.Main, "driverForm")).IsDisposed));
                 }
                 ui.Click("make");
                 Assert.StartsWith("valnovo_S3TurboHack не обнаружен", Ui.Answer("OK"));
@@ -91,7 +91,7 @@ namespace GUIfptw64.Tests
             {
                 ui.Click("pictureBoxGuide");
                 ui.Click("pictureBoxGuide");
-                var about = Ui.Until(() => ui.Get(() => (Form)Ui.Field(ui.Main, "newForm2")));
+                var about = Ui.Until(() => ui.Get(() => (Form)Ui.Field(ui.Main, "aboutForm")));
                 Assert.True(ui.Get(() => about.Visible));
                 Assert.Single(Application.OpenForms.OfType<About>());
             }
@@ -102,13 +102,13 @@ namespace GUIfptw64.Tests
         {
             using (var ui = new Ui())
             {
-                ui.Click("pictureBox2");
-                var beep = Ui.Until(() => ui.Get(() => (Form)Ui.Field(ui.Main, "newForm4")));
-                ui.Click("pictureBox2");
-                Assert.Same(beep, ui.Get(() => Ui.Field(ui.Main, "newForm4")));
+                ui.Click("pictureBoxBeep");
+                var beep = Ui.Until(() => ui.Get(() => (Form)Ui.Field(ui.Main, "beepForm")));
+                ui.Click("pictureBoxBeep");
+                Assert.Same(beep, ui.Get(() => Ui.Field(ui.Main, "beepForm")));
                 ui.Get(() => { beep.Close(); return 0; });
-                ui.Click("pictureBox2");
-                var again = Ui.Until(() => ui.Get(() => Ui.Field(ui.Main, "newForm4") != beep ? (Form)Ui.Field(ui.Main, "newForm4") : null));
+                ui.Click("pictureBoxBeep");
+                var again = Ui.Until(() => ui.Get(() => Ui.Field(ui.Main, "beepForm") != beep ? (Form)Ui.Field(ui.Main, "beepForm") : null));
                 Assert.True(ui.Get(() => again.Visible));
                 Thread.Sleep(1000);
                 Assert.True(ui.Get(() => ui.Main.Visible));
