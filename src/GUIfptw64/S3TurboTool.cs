@@ -200,16 +200,16 @@ namespace GUIfptw64
                 Wait();
                 return;
             }
-            string str = saveFileDialog1.FileName;
+            string path = saveFileDialog1.FileName;
             // The path is appended to the arguments without quotes, so a space would split it into
             // separate arguments. Such paths are rejected instead.
-            if (str.IndexOf(" ") > -1)
+            if (path.IndexOf(" ") > -1)
             {
                 MessageBox.Show("В пути к файлу ROM или его имени имеется символ пробела.", "Предупреждение.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Wait();
                 return;
             }
-            Cmd("fptw64", "-y -d " + str, true, false);
+            Cmd("fptw64", "-y -d " + path, true, false);
         }
 
         private void buttonFlash_Click(object sender, EventArgs e)
@@ -224,15 +224,15 @@ namespace GUIfptw64
                 Wait();
                 return;
             }
-            string str = openFileDialog1.FileName;
-            if (str.IndexOf(" ") > -1)
+            string path = openFileDialog1.FileName;
+            if (path.IndexOf(" ") > -1)
             {
                 MessageBox.Show("В пути к файлу ROM имеется символ пробела.", "Предупреждение.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Wait();
                 return;
             }
             // Passing reboot as true makes a "Passed" line offer a shutdown.
-            Cmd("fptw64", "-f " + str, true, true);
+            Cmd("fptw64", "-f " + path, true, true);
         }
         private void Lockgui(bool lockgui)
         {
